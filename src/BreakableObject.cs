@@ -16,6 +16,11 @@ public class BreakableObject : MonoBehaviour
 
     void Update ()
     {
+        if ( !broken && hitPoints <= 0 )
+        {
+            broken = true;
+            breakParticles.Emit();
+        }
         // Waits until every break particle has died out, so removing the object never cuts the
         // effect short.
         if ( broken && breakParticles.particleCount == 0 )

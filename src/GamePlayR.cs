@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GamePlayR : MonoBehaviour
+{
+    public static GameSoundRes gameSoundResPlay;
+}

@@ -1,0 +1,5 @@
+public class SampleUI
+{
+    public string HelpText;
+    public string StatusText;
+}
